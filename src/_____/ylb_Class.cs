@@ -1,0 +1,331 @@
+namespace 流量浏览器 {
+    
+    
+    public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public event del_users_xhCompletedEventHandler del_users_xhCompleted {
+            // Delegate.Combine returns a new delegate and never changes the stored one. When
+            // nothing is stored yet it returns value itself, so the first subscriber needs no null
+            // check. The cast is required because Combine is typed as Delegate, and it cannot fail
+            // here because both operands have this handler type.
+            add {
+                // Adding a null handler leaves the stored delegate as it was. Adding the same
+                // handler twice stores it twice, and it then runs twice for each completion.
+                this.bi = ((del_users_xhCompletedEventHandler)(System.Delegate.Combine(this.bi, value)));
+            }
+            remove {
+                // Delegate.Remove takes out only the last matching occurrence, so a handler added
+                // twice needs two removes. Once the final handler is gone the stored delegate
+                // becomes null. Removing a handler that was never added, or null, leaves it
+                // unchanged, so unsubscribing twice does nothing.
+                this.bi = ((del_users_xhCompletedEventHandler)(System.Delegate.Remove(this.bi, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event getmodel_users_xhCompletedEventHandler getmodel_users_xhCompleted {
+            // Each completion event has its own stored delegate, so subscribing here never adds a
+            // handler to another operation's event.
+            add {
+                this.bj = ((getmodel_users_xhCompletedEventHandler)(System.Delegate.Combine(this.bj, value)));
+            }
+            remove {
+                // The same Remove rules apply as for del_users_xhCompleted: last occurrence only,
+                // null when emptied, and no effect for unknown handlers.
+                this.bj = ((getmodel_users_xhCompletedEventHandler)(System.Delegate.Remove(this.bj, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event get_users_info_listCompletedEventHandler get_users_info_listCompleted {
+            add {
+                this.bk = ((get_users_info_listCompletedEventHandler)(System.Delegate.Combine(this.bk, value)));
+            }
+            remove {
+                this.bk = ((get_users_info_listCompletedEventHandler)(System.Delegate.Remove(this.bk, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event getmodel_users_infoCompletedEventHandler getmodel_users_infoCompleted {
+            add {
+                this.bl = ((getmodel_users_infoCompletedEventHandler)(System.Delegate.Combine(this.bl, value)));
+            }
+            remove {
+                this.bl = ((getmodel_users_infoCompletedEventHandler)(System.Delegate.Remove(this.bl, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event getmodel_u_infoCompletedEventHandler getmodel_u_infoCompleted {
+            add {
+                this.bm = ((getmodel_u_infoCompletedEventHandler)(System.Delegate.Combine(this.bm, value)));
+            }
+            remove {
+                this.bm = ((getmodel_u_infoCompletedEventHandler)(System.Delegate.Remove(this.bm, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event add_users_infoCompletedEventHandler add_users_infoCompleted {
+            add {
+                this.bn = ((add_users_infoCompletedEventHandler)(System.Delegate.Combine(this.bn, value)));
+            }
+            remove {
+                this.bn = ((add_users_infoCompletedEventHandler)(System.Delegate.Remove(this.bn, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event add_u_infoCompletedEventHandler add_u_infoCompleted {
+            add {
+                this.bo = ((add_u_infoCompletedEventHandler)(System.Delegate.Combine(this.bo, value)));
+            }
+            remove {
+                this.bo = ((add_u_infoCompletedEventHandler)(System.Delegate.Remove(this.bo, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event add_users_info_byqtidCompletedEventHandler add_users_info_byqtidCompleted {
+            add {
+                this.bp = ((add_users_info_byqtidCompletedEventHandler)(System.Delegate.Combine(this.bp, value)));
+            }
+            remove {
+                this.bp = ((add_users_info_byqtidCompletedEventHandler)(System.Delegate.Remove(this.bp, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event getmodel_users_ykCompletedEventHandler getmodel_users_ykCompleted {
+            add {
+                this.bq = ((getmodel_users_ykCompletedEventHandler)(System.Delegate.Combine(this.bq, value)));
+            }
+            remove {
+                this.bq = ((getmodel_users_ykCompletedEventHandler)(System.Delegate.Remove(this.bq, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event lq_lbCompletedEventHandler lq_lbCompleted {
+            // A handler attached to lq_lbCompleted stays attached until it is removed, so its
+            // target is reachable for as long as this client instance is.
+            add {
+                this.br = ((lq_lbCompletedEventHandler)(System.Delegate.Combine(this.br, value)));
+            }
+            remove {
+                this.br = ((lq_lbCompletedEventHandler)(System.Delegate.Remove(this.br, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event get_lb_users_listCompletedEventHandler get_lb_users_listCompleted {
+            add {
+                this.bs = ((get_lb_users_listCompletedEventHandler)(System.Delegate.Combine(this.bs, value)));
+            }
+            remove {
+                this.bs = ((get_lb_users_listCompletedEventHandler)(System.Delegate.Remove(this.bs, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event get_lb_countCompletedEventHandler get_lb_countCompleted {
+            add {
+                this.bt = ((get_lb_countCompletedEventHandler)(System.Delegate.Combine(this.bt, value)));
+            }
+            remove {
+                this.bt = ((get_lb_countCompletedEventHandler)(System.Delegate.Remove(this.bt, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event get_lb_listCompletedEventHandler get_lb_listCompleted {
+            add {
+                this.bu = ((get_lb_listCompletedEventHandler)(System.Delegate.Combine(this.bu, value)));
+            }
+            remove {
+                this.bu = ((get_lb_listCompletedEventHandler)(System.Delegate.Remove(this.bu, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event add_lbCompletedEventHandler add_lbCompleted {
+            add {
+                this.bv = ((add_lbCompletedEventHandler)(System.Delegate.Combine(this.bv, value)));
+            }
+            remove {
+                this.bv = ((add_lbCompletedEventHandler)(System.Delegate.Remove(this.bv, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event get_qx_group_listCompletedEventHandler get_qx_group_listCompleted {
+            add {
+                this.bw = ((get_qx_group_listCompletedEventHandler)(System.Delegate.Combine(this.bw, value)));
+            }
+            remove {
+                this.bw = ((get_qx_group_listCompletedEventHandler)(System.Delegate.Remove(this.bw, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event get_qx_group_list_byroomCompletedEventHandler get_qx_group_list_byroomCompleted {
+            add {
+                this.bx = ((get_qx_group_list_byroomCompletedEventHandler)(System.Delegate.Combine(this.bx, value)));
+            }
+            remove {
+                this.bx = ((get_qx_group_list_byroomCompletedEventHandler)(System.Delegate.Remove(this.bx, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event get_qx_group_menuCompletedEventHandler get_qx_group_menuCompleted {
+            // The stored delegate for this event follows the same Combine rules as every other
+            // accessor here. A null stored value simply means no handler is subscribed.
+            add {
+                this.ca = ((get_qx_group_menuCompletedEventHandler)(System.Delegate.Combine(this.ca, value)));
+            }
+            remove {
+                this.ca = ((get_qx_group_menuCompletedEventHandler)(System.Delegate.Remove(this.ca, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event get_qx_group_users_menuCompletedEventHandler get_qx_group_users_menuCompleted {
+            add {
+                this.cb = ((get_qx_group_users_menuCompletedEventHandler)(System.Delegate.Combine(this.cb, value)));
+            }
+            remove {
+                this.cb = ((get_qx_group_users_menuCompletedEventHandler)(System.Delegate.Remove(this.cb, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event update_qx_groupCompletedEventHandler update_qx_groupCompleted {
+            add {
+                this.cc = ((update_qx_groupCompletedEventHandler)(System.Delegate.Combine(this.cc, value)));
+            }
+            remove {
+                this.cc = ((update_qx_groupCompletedEventHandler)(System.Delegate.Remove(this.cc, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event add_qx_groupCompletedEventHandler add_qx_groupCompleted {
+            add {
+                this.cd = ((add_qx_groupCompletedEventHandler)(System.Delegate.Combine(this.cd, value)));
+            }
+            remove {
+                this.cd = ((add_qx_groupCompletedEventHandler)(System.Delegate.Remove(this.cd, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event del_qx_groupCompletedEventHandler del_qx_groupCompleted {
+            add {
+                this.ce = ((del_qx_groupCompletedEventHandler)(System.Delegate.Combine(this.ce, value)));
+            }
+            remove {
+                this.ce = ((del_qx_groupCompletedEventHandler)(System.Delegate.Remove(this.ce, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event del_qx_usersCompletedEventHandler del_qx_usersCompleted {
+            add {
+                this.cf = ((del_qx_usersCompletedEventHandler)(System.Delegate.Combine(this.cf, value)));
+            }
+            remove {
+                this.cf = ((del_qx_usersCompletedEventHandler)(System.Delegate.Remove(this.cf, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event get_lm_max_idCompletedEventHandler get_lm_max_idCompleted {
+            // The stored delegate for this event is replaced on every subscribe, so handler order
+            // is subscription order, and handlers run in that order when the delegate is invoked.
+            add {
+                this.cg = ((get_lm_max_idCompletedEventHandler)(System.Delegate.Combine(this.cg, value)));
+            }
+            remove {
+                this.cg = ((get_lm_max_idCompletedEventHandler)(System.Delegate.Remove(this.cg, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event get_llrw_list_byusernameCompletedEventHandler get_llrw_list_byusernameCompleted {
+            add {
+                this.ch = ((get_llrw_list_byusernameCompletedEventHandler)(System.Delegate.Combine(this.ch, value)));
+            }
+            remove {
+                this.ch = ((get_llrw_list_byusernameCompletedEventHandler)(System.Delegate.Remove(this.ch, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event add_llrwCompletedEventHandler add_llrwCompleted {
+            add {
+                this.ci = ((add_llrwCompletedEventHandler)(System.Delegate.Combine(this.ci, value)));
+            }
+            remove {
+                this.ci = ((add_llrwCompletedEventHandler)(System.Delegate.Remove(this.ci, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event add_llrw_sjCompletedEventHandler add_llrw_sjCompleted {
+            add {
+                this.cj = ((add_llrw_sjCompletedEventHandler)(System.Delegate.Combine(this.cj, value)));
+            }
+            remove {
+                this.cj = ((add_llrw_sjCompletedEventHandler)(System.Delegate.Remove(this.cj, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event getmodel_llrwCompletedEventHandler getmodel_llrwCompleted {
+            add {
+                this.ck = ((getmodel_llrwCompletedEventHandler)(System.Delegate.Combine(this.ck, value)));
+            }
+            remove {
+                this.ck = ((getmodel_llrwCompletedEventHandler)(System.Delegate.Remove(this.ck, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event del_llrwCompletedEventHandler del_llrwCompleted {
+            add {
+                this.cl = ((del_llrwCompletedEventHandler)(System.Delegate.Combine(this.cl, value)));
+            }
+            remove {
+                this.cl = ((del_llrwCompletedEventHandler)(System.Delegate.Remove(this.cl, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event del_llrw_nostarCompletedEventHandler del_llrw_nostarCompleted {
+            add {
+                this.cm = ((del_llrw_nostarCompletedEventHandler)(System.Delegate.Combine(this.cm, value)));
+            }
+            remove {
+                this.cm = ((del_llrw_nostarCompletedEventHandler)(System.Delegate.Remove(this.cm, value)));
+            }
+        }
+        
+        /// <remarks/>
+        public event del_llrw_qlCompletedEventHandler del_llrw_qlCompleted {
+            // Because each add or remove builds a fresh combined delegate, code that copies the
+            // stored delegate before invoking it keeps a fixed handler list, even if handlers
+            // change during the call.
+            add {
+                this.cn = ((del_llrw_qlCompletedEventHandler)(System.Delegate.Combine(this.cn, value)));
+            }
+            remove {
+                // As with the other accessors, removing the last handler sets the stored delegate
+                // back to null, so anything invoking it must test for null first.
+                this.cn = ((del_llrw_qlCompletedEventHandler)(System.Delegate.Remove(this.cn, value)));
+            }
+        }
+    }
+}
