@@ -1,7 +1,39 @@
 namespace 流量浏览器 {
     
     
+    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_ylb_Interface", Namespace="http://tempuri.org/")]
     public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private del_users_xhCompletedEventHandler bi;
+        private getmodel_users_xhCompletedEventHandler bj;
+        private get_users_info_listCompletedEventHandler bk;
+        private getmodel_users_infoCompletedEventHandler bl;
+        private getmodel_u_infoCompletedEventHandler bm;
+        private add_users_infoCompletedEventHandler bn;
+        private add_u_infoCompletedEventHandler bo;
+        private add_users_info_byqtidCompletedEventHandler bp;
+        private getmodel_users_ykCompletedEventHandler bq;
+        private lq_lbCompletedEventHandler br;
+        private get_lb_users_listCompletedEventHandler bs;
+        private get_lb_countCompletedEventHandler bt;
+        private get_lb_listCompletedEventHandler bu;
+        private add_lbCompletedEventHandler bv;
+        private get_qx_group_listCompletedEventHandler bw;
+        private get_qx_group_list_byroomCompletedEventHandler bx;
+        private get_qx_group_menuCompletedEventHandler ca;
+        private get_qx_group_users_menuCompletedEventHandler cb;
+        private update_qx_groupCompletedEventHandler cc;
+        private add_qx_groupCompletedEventHandler cd;
+        private del_qx_groupCompletedEventHandler ce;
+        private del_qx_usersCompletedEventHandler cf;
+        private get_lm_max_idCompletedEventHandler cg;
+        private get_llrw_list_byusernameCompletedEventHandler ch;
+        private add_llrwCompletedEventHandler ci;
+        private add_llrw_sjCompletedEventHandler cj;
+        private getmodel_llrwCompletedEventHandler ck;
+        private del_llrwCompletedEventHandler cl;
+        private del_llrw_nostarCompletedEventHandler cm;
+        private del_llrw_qlCompletedEventHandler cn;
         
         /// <remarks/>
         public event del_users_xhCompletedEventHandler del_users_xhCompleted {
@@ -328,4 +360,35 @@ namespace 流量浏览器 {
             }
         }
     }
+    
+    public delegate void del_users_xhCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void getmodel_users_xhCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_users_info_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void getmodel_users_infoCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void getmodel_u_infoCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_users_infoCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_u_infoCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_users_info_byqtidCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void getmodel_users_ykCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void lq_lbCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_lb_users_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_lb_countCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_lb_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_lbCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_qx_group_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_qx_group_list_byroomCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_qx_group_menuCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_qx_group_users_menuCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_qx_groupCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_qx_groupCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void del_qx_groupCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void del_qx_usersCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_lm_max_idCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_llrw_list_byusernameCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_llrwCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_llrw_sjCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void getmodel_llrwCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void del_llrwCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void del_llrw_nostarCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void del_llrw_qlCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
 }

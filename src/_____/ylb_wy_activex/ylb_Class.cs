@@ -108,6 +108,38 @@ namespace 流量浏览器.ylb_wy_activex {
         /// <remarks/>
         public event admin_get_lm_listCompletedEventHandler admin_get_lm_listCompleted;
     }
+    
+    public delegate void get_versionCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_versionCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_login_usersCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_users_macCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_users_logoutCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_passwordCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_users_passwordCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void search_userCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void search_emailCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void search_qtnameCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void search_qtidCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void search_user_roomCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_userCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_user_plCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_user_tjrCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_userCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void admin_add_userCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void del_userCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void getmodel_users_byqtidCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void getmodel_usersCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void getmodel_users_byidCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_users_countCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_users_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_users_list_byidCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_users_ww_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void admin_users_ww_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void del_users_wwCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_users_wwCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_users_onlineCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_lm_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void admin_get_lm_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
 }
 
 #pragma warning restore 1591

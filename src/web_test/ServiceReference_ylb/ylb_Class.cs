@@ -1,5 +1,37 @@
 namespace web_test.ServiceReference_ylb {
+    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_ylb_Interface", Namespace="http://tempuri.org/")]
     public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private get_llrw_bzCompletedEventHandler co;
+        private update_llrw_bzCompletedEventHandler cp;
+        private update_llrw_isycCompletedEventHandler cq;
+        private update_llrw_statusCompletedEventHandler cr;
+        private update_llrw_status_dangongCompletedEventHandler cs;
+        private get_llrw_starCompletedEventHandler ct;
+        private get_llrw_idCompletedEventHandler cu;
+        private get_llrwCompletedEventHandler cv;
+        private get_llrw_phoneCompletedEventHandler cw;
+        private update_llrw_sfCompletedEventHandler cx;
+        private get_llrw_lmurlCompletedEventHandler cy;
+        private get_money_listCompletedEventHandler cz;
+        private get_tg_lq_countCompletedEventHandler da;
+        private get_tg_lq_listCompletedEventHandler db;
+        private update_tg_lqCompletedEventHandler dc;
+        private add_money_rzCompletedEventHandler dd;
+        private istg_money_lqCompletedEventHandler de;
+        private add_dian_rzCompletedEventHandler df;
+        private get_dian_listCompletedEventHandler dg;
+        private get_xlrw_listCompletedEventHandler dh;
+        private js_xlrw_tiaojianCompletedEventHandler di;
+        private getmodel_xlrwCompletedEventHandler dj;
+        private update_xlrw_jsrwCompletedEventHandler dk;
+        private update_xlrw_statusCompletedEventHandler dl;
+        private del_xlrwCompletedEventHandler dm;
+        private add_xlrwCompletedEventHandler dn;
+        private get_users_xh_listCompletedEventHandler dp;
+        private get_vpn_listCompletedEventHandler dr;
+        private get_SettingsCompletedEventHandler ds;
+        private get_yxztCompletedEventHandler dt;
 
         /// <summary>
         /// Every event in this class shares one subscription scheme. No lock is taken. Each
@@ -1694,4 +1726,35 @@ namespace web_test.ServiceReference_ylb {
             }
         }
     }
+    
+    public delegate void get_llrw_bzCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_llrw_bzCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_llrw_isycCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_llrw_statusCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_llrw_status_dangongCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_llrw_starCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_llrw_idCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_llrwCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_llrw_phoneCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_llrw_sfCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_llrw_lmurlCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_money_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_tg_lq_countCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_tg_lq_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_tg_lqCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_money_rzCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void istg_money_lqCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_dian_rzCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_dian_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_xlrw_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void js_xlrw_tiaojianCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void getmodel_xlrwCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_xlrw_jsrwCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_xlrw_statusCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void del_xlrwCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_xlrwCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_users_xh_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_vpn_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_SettingsCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_yxztCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
 }

@@ -5,7 +5,39 @@ namespace ylb2020.Web {
     using System.Xml.Serialization;
     
     
+    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_ylb_Interface", Namespace="http://tempuri.org/")]
     public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private get_dl_tx_listCompletedEventHandler ad;
+        private admin_dl_money_listCompletedEventHandler ae;
+        private admin_dz_moneyCompletedEventHandler af;
+        private admin_del_dl_moneyCompletedEventHandler ag;
+        private admin_dl_money_info_listCompletedEventHandler ah;
+        private admin_dl_listCompletedEventHandler ai;
+        private admin_dl_money_info_list_countCompletedEventHandler aj;
+        private add_dlCompletedEventHandler ak;
+        private update_dlCompletedEventHandler al;
+        private is_dlCompletedEventHandler am;
+        private add_smsCompletedEventHandler an;
+        private update_users_smsCompletedEventHandler ao;
+        private get_time_llwebCompletedEventHandler ap;
+        private get_time_updateCompletedEventHandler aq;
+        private get_llweb_vCompletedEventHandler ar;
+        private get_search_vCompletedEventHandler at;
+        private add_vpnCompletedEventHandler au;
+        private getmodel_vpnCompletedEventHandler av;
+        private del_vpnCompletedEventHandler aw;
+        private update_vpn_usersCompletedEventHandler ax;
+        private update_vpnCompletedEventHandler ay;
+        private get_ua_listCompletedEventHandler az;
+        private get_sj_ua_listCompletedEventHandler ba;
+        private get_promary_listCompletedEventHandler bb;
+        private get_promary_nameCompletedEventHandler bc;
+        private get_city_listCompletedEventHandler bd;
+        private get_city_nameCompletedEventHandler be;
+        private get_lyCompletedEventHandler bf;
+        private add_users_xhCompletedEventHandler bg;
+        private update_users_xhCompletedEventHandler bh;
         
         /// <summary>
         /// Every event below follows the same pattern: add and remove rebuild the stored delegate
@@ -305,4 +337,35 @@ namespace ylb2020.Web {
             }
         }
     }
+    
+    public delegate void get_dl_tx_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void admin_dl_money_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void admin_dz_moneyCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void admin_del_dl_moneyCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void admin_dl_money_info_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void admin_dl_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void admin_dl_money_info_list_countCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_dlCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_dlCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void is_dlCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_smsCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_users_smsCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_time_llwebCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_time_updateCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_llweb_vCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_search_vCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_vpnCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void getmodel_vpnCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void del_vpnCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_vpn_usersCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_vpnCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_ua_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_sj_ua_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_promary_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_promary_nameCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_city_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_city_nameCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void get_lyCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void add_users_xhCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
+    public delegate void update_users_xhCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
 }
