@@ -359,6 +359,516 @@ namespace 流量浏览器 {
                 this.cn = ((del_llrw_qlCompletedEventHandler)(System.Delegate.Remove(this.cn, value)));
             }
         }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/del_users_xh")]
+        public string del_users_xh() {
+            object[] results = this.Invoke("del_users_xh", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void del_users_xhAsync(object userState) {
+            this.InvokeAsync("del_users_xh", new object[0], new System.Threading.SendOrPostCallback(this.Ondel_users_xhOperationCompleted), userState);
+        }
+        
+        private void Ondel_users_xhOperationCompleted(object arg) {
+            del_users_xhCompletedEventHandler handler = this.bi;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/getmodel_users_xh")]
+        public string getmodel_users_xh() {
+            object[] results = this.Invoke("getmodel_users_xh", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void getmodel_users_xhAsync(object userState) {
+            this.InvokeAsync("getmodel_users_xh", new object[0], new System.Threading.SendOrPostCallback(this.Ongetmodel_users_xhOperationCompleted), userState);
+        }
+        
+        private void Ongetmodel_users_xhOperationCompleted(object arg) {
+            getmodel_users_xhCompletedEventHandler handler = this.bj;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_users_info_list")]
+        public string get_users_info_list() {
+            object[] results = this.Invoke("get_users_info_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_users_info_listAsync(object userState) {
+            this.InvokeAsync("get_users_info_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_users_info_listOperationCompleted), userState);
+        }
+        
+        private void Onget_users_info_listOperationCompleted(object arg) {
+            get_users_info_listCompletedEventHandler handler = this.bk;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/getmodel_users_info")]
+        public string getmodel_users_info() {
+            object[] results = this.Invoke("getmodel_users_info", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void getmodel_users_infoAsync(object userState) {
+            this.InvokeAsync("getmodel_users_info", new object[0], new System.Threading.SendOrPostCallback(this.Ongetmodel_users_infoOperationCompleted), userState);
+        }
+        
+        private void Ongetmodel_users_infoOperationCompleted(object arg) {
+            getmodel_users_infoCompletedEventHandler handler = this.bl;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/getmodel_u_info")]
+        public string getmodel_u_info() {
+            object[] results = this.Invoke("getmodel_u_info", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void getmodel_u_infoAsync(object userState) {
+            this.InvokeAsync("getmodel_u_info", new object[0], new System.Threading.SendOrPostCallback(this.Ongetmodel_u_infoOperationCompleted), userState);
+        }
+        
+        private void Ongetmodel_u_infoOperationCompleted(object arg) {
+            getmodel_u_infoCompletedEventHandler handler = this.bm;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_users_info")]
+        public string add_users_info() {
+            object[] results = this.Invoke("add_users_info", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_users_infoAsync(object userState) {
+            this.InvokeAsync("add_users_info", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_users_infoOperationCompleted), userState);
+        }
+        
+        private void Onadd_users_infoOperationCompleted(object arg) {
+            add_users_infoCompletedEventHandler handler = this.bn;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_u_info")]
+        public string add_u_info() {
+            object[] results = this.Invoke("add_u_info", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_u_infoAsync(object userState) {
+            this.InvokeAsync("add_u_info", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_u_infoOperationCompleted), userState);
+        }
+        
+        private void Onadd_u_infoOperationCompleted(object arg) {
+            add_u_infoCompletedEventHandler handler = this.bo;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_users_info_byqtid")]
+        public string add_users_info_byqtid() {
+            object[] results = this.Invoke("add_users_info_byqtid", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_users_info_byqtidAsync(object userState) {
+            this.InvokeAsync("add_users_info_byqtid", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_users_info_byqtidOperationCompleted), userState);
+        }
+        
+        private void Onadd_users_info_byqtidOperationCompleted(object arg) {
+            add_users_info_byqtidCompletedEventHandler handler = this.bp;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/getmodel_users_yk")]
+        public string getmodel_users_yk() {
+            object[] results = this.Invoke("getmodel_users_yk", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void getmodel_users_ykAsync(object userState) {
+            this.InvokeAsync("getmodel_users_yk", new object[0], new System.Threading.SendOrPostCallback(this.Ongetmodel_users_ykOperationCompleted), userState);
+        }
+        
+        private void Ongetmodel_users_ykOperationCompleted(object arg) {
+            getmodel_users_ykCompletedEventHandler handler = this.bq;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/lq_lb")]
+        public string lq_lb() {
+            object[] results = this.Invoke("lq_lb", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void lq_lbAsync(object userState) {
+            this.InvokeAsync("lq_lb", new object[0], new System.Threading.SendOrPostCallback(this.Onlq_lbOperationCompleted), userState);
+        }
+        
+        private void Onlq_lbOperationCompleted(object arg) {
+            lq_lbCompletedEventHandler handler = this.br;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_lb_users_list")]
+        public string get_lb_users_list() {
+            object[] results = this.Invoke("get_lb_users_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_lb_users_listAsync(object userState) {
+            this.InvokeAsync("get_lb_users_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_lb_users_listOperationCompleted), userState);
+        }
+        
+        private void Onget_lb_users_listOperationCompleted(object arg) {
+            get_lb_users_listCompletedEventHandler handler = this.bs;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_lb_count")]
+        public string get_lb_count() {
+            object[] results = this.Invoke("get_lb_count", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_lb_countAsync(object userState) {
+            this.InvokeAsync("get_lb_count", new object[0], new System.Threading.SendOrPostCallback(this.Onget_lb_countOperationCompleted), userState);
+        }
+        
+        private void Onget_lb_countOperationCompleted(object arg) {
+            get_lb_countCompletedEventHandler handler = this.bt;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_lb_list")]
+        public string get_lb_list() {
+            object[] results = this.Invoke("get_lb_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_lb_listAsync(object userState) {
+            this.InvokeAsync("get_lb_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_lb_listOperationCompleted), userState);
+        }
+        
+        private void Onget_lb_listOperationCompleted(object arg) {
+            get_lb_listCompletedEventHandler handler = this.bu;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_lb")]
+        public string add_lb() {
+            object[] results = this.Invoke("add_lb", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_lbAsync(object userState) {
+            this.InvokeAsync("add_lb", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_lbOperationCompleted), userState);
+        }
+        
+        private void Onadd_lbOperationCompleted(object arg) {
+            add_lbCompletedEventHandler handler = this.bv;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_qx_group_list")]
+        public string get_qx_group_list() {
+            object[] results = this.Invoke("get_qx_group_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_qx_group_listAsync(object userState) {
+            this.InvokeAsync("get_qx_group_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_qx_group_listOperationCompleted), userState);
+        }
+        
+        private void Onget_qx_group_listOperationCompleted(object arg) {
+            get_qx_group_listCompletedEventHandler handler = this.bw;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_qx_group_list_byroom")]
+        public string get_qx_group_list_byroom() {
+            object[] results = this.Invoke("get_qx_group_list_byroom", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_qx_group_list_byroomAsync(object userState) {
+            this.InvokeAsync("get_qx_group_list_byroom", new object[0], new System.Threading.SendOrPostCallback(this.Onget_qx_group_list_byroomOperationCompleted), userState);
+        }
+        
+        private void Onget_qx_group_list_byroomOperationCompleted(object arg) {
+            get_qx_group_list_byroomCompletedEventHandler handler = this.bx;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_qx_group_menu")]
+        public string get_qx_group_menu() {
+            object[] results = this.Invoke("get_qx_group_menu", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_qx_group_menuAsync(object userState) {
+            this.InvokeAsync("get_qx_group_menu", new object[0], new System.Threading.SendOrPostCallback(this.Onget_qx_group_menuOperationCompleted), userState);
+        }
+        
+        private void Onget_qx_group_menuOperationCompleted(object arg) {
+            get_qx_group_menuCompletedEventHandler handler = this.ca;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_qx_group_users_menu")]
+        public string get_qx_group_users_menu() {
+            object[] results = this.Invoke("get_qx_group_users_menu", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_qx_group_users_menuAsync(object userState) {
+            this.InvokeAsync("get_qx_group_users_menu", new object[0], new System.Threading.SendOrPostCallback(this.Onget_qx_group_users_menuOperationCompleted), userState);
+        }
+        
+        private void Onget_qx_group_users_menuOperationCompleted(object arg) {
+            get_qx_group_users_menuCompletedEventHandler handler = this.cb;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_qx_group")]
+        public string update_qx_group() {
+            object[] results = this.Invoke("update_qx_group", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_qx_groupAsync(object userState) {
+            this.InvokeAsync("update_qx_group", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_qx_groupOperationCompleted), userState);
+        }
+        
+        private void Onupdate_qx_groupOperationCompleted(object arg) {
+            update_qx_groupCompletedEventHandler handler = this.cc;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_qx_group")]
+        public string add_qx_group() {
+            object[] results = this.Invoke("add_qx_group", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_qx_groupAsync(object userState) {
+            this.InvokeAsync("add_qx_group", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_qx_groupOperationCompleted), userState);
+        }
+        
+        private void Onadd_qx_groupOperationCompleted(object arg) {
+            add_qx_groupCompletedEventHandler handler = this.cd;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/del_qx_group")]
+        public string del_qx_group() {
+            object[] results = this.Invoke("del_qx_group", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void del_qx_groupAsync(object userState) {
+            this.InvokeAsync("del_qx_group", new object[0], new System.Threading.SendOrPostCallback(this.Ondel_qx_groupOperationCompleted), userState);
+        }
+        
+        private void Ondel_qx_groupOperationCompleted(object arg) {
+            del_qx_groupCompletedEventHandler handler = this.ce;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/del_qx_users")]
+        public string del_qx_users() {
+            object[] results = this.Invoke("del_qx_users", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void del_qx_usersAsync(object userState) {
+            this.InvokeAsync("del_qx_users", new object[0], new System.Threading.SendOrPostCallback(this.Ondel_qx_usersOperationCompleted), userState);
+        }
+        
+        private void Ondel_qx_usersOperationCompleted(object arg) {
+            del_qx_usersCompletedEventHandler handler = this.cf;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_lm_max_id")]
+        public string get_lm_max_id() {
+            object[] results = this.Invoke("get_lm_max_id", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_lm_max_idAsync(object userState) {
+            this.InvokeAsync("get_lm_max_id", new object[0], new System.Threading.SendOrPostCallback(this.Onget_lm_max_idOperationCompleted), userState);
+        }
+        
+        private void Onget_lm_max_idOperationCompleted(object arg) {
+            get_lm_max_idCompletedEventHandler handler = this.cg;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_llrw_list_byusername")]
+        public string get_llrw_list_byusername() {
+            object[] results = this.Invoke("get_llrw_list_byusername", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_llrw_list_byusernameAsync(object userState) {
+            this.InvokeAsync("get_llrw_list_byusername", new object[0], new System.Threading.SendOrPostCallback(this.Onget_llrw_list_byusernameOperationCompleted), userState);
+        }
+        
+        private void Onget_llrw_list_byusernameOperationCompleted(object arg) {
+            get_llrw_list_byusernameCompletedEventHandler handler = this.ch;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_llrw")]
+        public string add_llrw() {
+            object[] results = this.Invoke("add_llrw", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_llrwAsync(object userState) {
+            this.InvokeAsync("add_llrw", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_llrwOperationCompleted), userState);
+        }
+        
+        private void Onadd_llrwOperationCompleted(object arg) {
+            add_llrwCompletedEventHandler handler = this.ci;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_llrw_sj")]
+        public string add_llrw_sj() {
+            object[] results = this.Invoke("add_llrw_sj", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_llrw_sjAsync(object userState) {
+            this.InvokeAsync("add_llrw_sj", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_llrw_sjOperationCompleted), userState);
+        }
+        
+        private void Onadd_llrw_sjOperationCompleted(object arg) {
+            add_llrw_sjCompletedEventHandler handler = this.cj;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/getmodel_llrw")]
+        public string getmodel_llrw() {
+            object[] results = this.Invoke("getmodel_llrw", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void getmodel_llrwAsync(object userState) {
+            this.InvokeAsync("getmodel_llrw", new object[0], new System.Threading.SendOrPostCallback(this.Ongetmodel_llrwOperationCompleted), userState);
+        }
+        
+        private void Ongetmodel_llrwOperationCompleted(object arg) {
+            getmodel_llrwCompletedEventHandler handler = this.ck;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/del_llrw")]
+        public string del_llrw() {
+            object[] results = this.Invoke("del_llrw", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void del_llrwAsync(object userState) {
+            this.InvokeAsync("del_llrw", new object[0], new System.Threading.SendOrPostCallback(this.Ondel_llrwOperationCompleted), userState);
+        }
+        
+        private void Ondel_llrwOperationCompleted(object arg) {
+            del_llrwCompletedEventHandler handler = this.cl;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/del_llrw_nostar")]
+        public string del_llrw_nostar() {
+            object[] results = this.Invoke("del_llrw_nostar", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void del_llrw_nostarAsync(object userState) {
+            this.InvokeAsync("del_llrw_nostar", new object[0], new System.Threading.SendOrPostCallback(this.Ondel_llrw_nostarOperationCompleted), userState);
+        }
+        
+        private void Ondel_llrw_nostarOperationCompleted(object arg) {
+            del_llrw_nostarCompletedEventHandler handler = this.cm;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/del_llrw_ql")]
+        public string del_llrw_ql() {
+            object[] results = this.Invoke("del_llrw_ql", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void del_llrw_qlAsync(object userState) {
+            this.InvokeAsync("del_llrw_ql", new object[0], new System.Threading.SendOrPostCallback(this.Ondel_llrw_qlOperationCompleted), userState);
+        }
+        
+        private void Ondel_llrw_qlOperationCompleted(object arg) {
+            del_llrw_qlCompletedEventHandler handler = this.cn;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
     }
     
     public delegate void del_users_xhCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);

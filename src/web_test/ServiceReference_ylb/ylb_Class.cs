@@ -1725,6 +1725,516 @@ namespace web_test.ServiceReference_ylb {
                             != (object)(previousget_yxztCompletedHandler)));
             }
         }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_llrw_bz")]
+        public string get_llrw_bz() {
+            object[] results = this.Invoke("get_llrw_bz", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_llrw_bzAsync(object userState) {
+            this.InvokeAsync("get_llrw_bz", new object[0], new System.Threading.SendOrPostCallback(this.Onget_llrw_bzOperationCompleted), userState);
+        }
+        
+        private void Onget_llrw_bzOperationCompleted(object arg) {
+            get_llrw_bzCompletedEventHandler handler = this.co;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_llrw_bz")]
+        public string update_llrw_bz() {
+            object[] results = this.Invoke("update_llrw_bz", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_llrw_bzAsync(object userState) {
+            this.InvokeAsync("update_llrw_bz", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_llrw_bzOperationCompleted), userState);
+        }
+        
+        private void Onupdate_llrw_bzOperationCompleted(object arg) {
+            update_llrw_bzCompletedEventHandler handler = this.cp;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_llrw_isyc")]
+        public string update_llrw_isyc() {
+            object[] results = this.Invoke("update_llrw_isyc", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_llrw_isycAsync(object userState) {
+            this.InvokeAsync("update_llrw_isyc", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_llrw_isycOperationCompleted), userState);
+        }
+        
+        private void Onupdate_llrw_isycOperationCompleted(object arg) {
+            update_llrw_isycCompletedEventHandler handler = this.cq;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_llrw_status")]
+        public string update_llrw_status() {
+            object[] results = this.Invoke("update_llrw_status", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_llrw_statusAsync(object userState) {
+            this.InvokeAsync("update_llrw_status", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_llrw_statusOperationCompleted), userState);
+        }
+        
+        private void Onupdate_llrw_statusOperationCompleted(object arg) {
+            update_llrw_statusCompletedEventHandler handler = this.cr;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_llrw_status_dangong")]
+        public string update_llrw_status_dangong() {
+            object[] results = this.Invoke("update_llrw_status_dangong", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_llrw_status_dangongAsync(object userState) {
+            this.InvokeAsync("update_llrw_status_dangong", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_llrw_status_dangongOperationCompleted), userState);
+        }
+        
+        private void Onupdate_llrw_status_dangongOperationCompleted(object arg) {
+            update_llrw_status_dangongCompletedEventHandler handler = this.cs;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_llrw_star")]
+        public string get_llrw_star() {
+            object[] results = this.Invoke("get_llrw_star", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_llrw_starAsync(object userState) {
+            this.InvokeAsync("get_llrw_star", new object[0], new System.Threading.SendOrPostCallback(this.Onget_llrw_starOperationCompleted), userState);
+        }
+        
+        private void Onget_llrw_starOperationCompleted(object arg) {
+            get_llrw_starCompletedEventHandler handler = this.ct;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_llrw_id")]
+        public string get_llrw_id() {
+            object[] results = this.Invoke("get_llrw_id", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_llrw_idAsync(object userState) {
+            this.InvokeAsync("get_llrw_id", new object[0], new System.Threading.SendOrPostCallback(this.Onget_llrw_idOperationCompleted), userState);
+        }
+        
+        private void Onget_llrw_idOperationCompleted(object arg) {
+            get_llrw_idCompletedEventHandler handler = this.cu;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_llrw")]
+        public string get_llrw() {
+            object[] results = this.Invoke("get_llrw", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_llrwAsync(object userState) {
+            this.InvokeAsync("get_llrw", new object[0], new System.Threading.SendOrPostCallback(this.Onget_llrwOperationCompleted), userState);
+        }
+        
+        private void Onget_llrwOperationCompleted(object arg) {
+            get_llrwCompletedEventHandler handler = this.cv;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_llrw_phone")]
+        public string get_llrw_phone() {
+            object[] results = this.Invoke("get_llrw_phone", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_llrw_phoneAsync(object userState) {
+            this.InvokeAsync("get_llrw_phone", new object[0], new System.Threading.SendOrPostCallback(this.Onget_llrw_phoneOperationCompleted), userState);
+        }
+        
+        private void Onget_llrw_phoneOperationCompleted(object arg) {
+            get_llrw_phoneCompletedEventHandler handler = this.cw;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_llrw_sf")]
+        public string update_llrw_sf() {
+            object[] results = this.Invoke("update_llrw_sf", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_llrw_sfAsync(object userState) {
+            this.InvokeAsync("update_llrw_sf", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_llrw_sfOperationCompleted), userState);
+        }
+        
+        private void Onupdate_llrw_sfOperationCompleted(object arg) {
+            update_llrw_sfCompletedEventHandler handler = this.cx;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_llrw_lmurl")]
+        public string get_llrw_lmurl() {
+            object[] results = this.Invoke("get_llrw_lmurl", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_llrw_lmurlAsync(object userState) {
+            this.InvokeAsync("get_llrw_lmurl", new object[0], new System.Threading.SendOrPostCallback(this.Onget_llrw_lmurlOperationCompleted), userState);
+        }
+        
+        private void Onget_llrw_lmurlOperationCompleted(object arg) {
+            get_llrw_lmurlCompletedEventHandler handler = this.cy;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_money_list")]
+        public string get_money_list() {
+            object[] results = this.Invoke("get_money_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_money_listAsync(object userState) {
+            this.InvokeAsync("get_money_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_money_listOperationCompleted), userState);
+        }
+        
+        private void Onget_money_listOperationCompleted(object arg) {
+            get_money_listCompletedEventHandler handler = this.cz;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_tg_lq_count")]
+        public string get_tg_lq_count() {
+            object[] results = this.Invoke("get_tg_lq_count", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_tg_lq_countAsync(object userState) {
+            this.InvokeAsync("get_tg_lq_count", new object[0], new System.Threading.SendOrPostCallback(this.Onget_tg_lq_countOperationCompleted), userState);
+        }
+        
+        private void Onget_tg_lq_countOperationCompleted(object arg) {
+            get_tg_lq_countCompletedEventHandler handler = this.da;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_tg_lq_list")]
+        public string get_tg_lq_list() {
+            object[] results = this.Invoke("get_tg_lq_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_tg_lq_listAsync(object userState) {
+            this.InvokeAsync("get_tg_lq_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_tg_lq_listOperationCompleted), userState);
+        }
+        
+        private void Onget_tg_lq_listOperationCompleted(object arg) {
+            get_tg_lq_listCompletedEventHandler handler = this.db;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_tg_lq")]
+        public string update_tg_lq() {
+            object[] results = this.Invoke("update_tg_lq", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_tg_lqAsync(object userState) {
+            this.InvokeAsync("update_tg_lq", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_tg_lqOperationCompleted), userState);
+        }
+        
+        private void Onupdate_tg_lqOperationCompleted(object arg) {
+            update_tg_lqCompletedEventHandler handler = this.dc;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_money_rz")]
+        public string add_money_rz() {
+            object[] results = this.Invoke("add_money_rz", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_money_rzAsync(object userState) {
+            this.InvokeAsync("add_money_rz", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_money_rzOperationCompleted), userState);
+        }
+        
+        private void Onadd_money_rzOperationCompleted(object arg) {
+            add_money_rzCompletedEventHandler handler = this.dd;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/istg_money_lq")]
+        public string istg_money_lq() {
+            object[] results = this.Invoke("istg_money_lq", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void istg_money_lqAsync(object userState) {
+            this.InvokeAsync("istg_money_lq", new object[0], new System.Threading.SendOrPostCallback(this.Onistg_money_lqOperationCompleted), userState);
+        }
+        
+        private void Onistg_money_lqOperationCompleted(object arg) {
+            istg_money_lqCompletedEventHandler handler = this.de;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_dian_rz")]
+        public string add_dian_rz() {
+            object[] results = this.Invoke("add_dian_rz", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_dian_rzAsync(object userState) {
+            this.InvokeAsync("add_dian_rz", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_dian_rzOperationCompleted), userState);
+        }
+        
+        private void Onadd_dian_rzOperationCompleted(object arg) {
+            add_dian_rzCompletedEventHandler handler = this.df;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_dian_list")]
+        public string get_dian_list() {
+            object[] results = this.Invoke("get_dian_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_dian_listAsync(object userState) {
+            this.InvokeAsync("get_dian_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_dian_listOperationCompleted), userState);
+        }
+        
+        private void Onget_dian_listOperationCompleted(object arg) {
+            get_dian_listCompletedEventHandler handler = this.dg;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_xlrw_list")]
+        public string get_xlrw_list() {
+            object[] results = this.Invoke("get_xlrw_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_xlrw_listAsync(object userState) {
+            this.InvokeAsync("get_xlrw_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_xlrw_listOperationCompleted), userState);
+        }
+        
+        private void Onget_xlrw_listOperationCompleted(object arg) {
+            get_xlrw_listCompletedEventHandler handler = this.dh;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/js_xlrw_tiaojian")]
+        public string js_xlrw_tiaojian() {
+            object[] results = this.Invoke("js_xlrw_tiaojian", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void js_xlrw_tiaojianAsync(object userState) {
+            this.InvokeAsync("js_xlrw_tiaojian", new object[0], new System.Threading.SendOrPostCallback(this.Onjs_xlrw_tiaojianOperationCompleted), userState);
+        }
+        
+        private void Onjs_xlrw_tiaojianOperationCompleted(object arg) {
+            js_xlrw_tiaojianCompletedEventHandler handler = this.di;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/getmodel_xlrw")]
+        public string getmodel_xlrw() {
+            object[] results = this.Invoke("getmodel_xlrw", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void getmodel_xlrwAsync(object userState) {
+            this.InvokeAsync("getmodel_xlrw", new object[0], new System.Threading.SendOrPostCallback(this.Ongetmodel_xlrwOperationCompleted), userState);
+        }
+        
+        private void Ongetmodel_xlrwOperationCompleted(object arg) {
+            getmodel_xlrwCompletedEventHandler handler = this.dj;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_xlrw_jsrw")]
+        public string update_xlrw_jsrw() {
+            object[] results = this.Invoke("update_xlrw_jsrw", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_xlrw_jsrwAsync(object userState) {
+            this.InvokeAsync("update_xlrw_jsrw", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_xlrw_jsrwOperationCompleted), userState);
+        }
+        
+        private void Onupdate_xlrw_jsrwOperationCompleted(object arg) {
+            update_xlrw_jsrwCompletedEventHandler handler = this.dk;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_xlrw_status")]
+        public string update_xlrw_status() {
+            object[] results = this.Invoke("update_xlrw_status", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_xlrw_statusAsync(object userState) {
+            this.InvokeAsync("update_xlrw_status", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_xlrw_statusOperationCompleted), userState);
+        }
+        
+        private void Onupdate_xlrw_statusOperationCompleted(object arg) {
+            update_xlrw_statusCompletedEventHandler handler = this.dl;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/del_xlrw")]
+        public string del_xlrw() {
+            object[] results = this.Invoke("del_xlrw", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void del_xlrwAsync(object userState) {
+            this.InvokeAsync("del_xlrw", new object[0], new System.Threading.SendOrPostCallback(this.Ondel_xlrwOperationCompleted), userState);
+        }
+        
+        private void Ondel_xlrwOperationCompleted(object arg) {
+            del_xlrwCompletedEventHandler handler = this.dm;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_xlrw")]
+        public string add_xlrw() {
+            object[] results = this.Invoke("add_xlrw", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_xlrwAsync(object userState) {
+            this.InvokeAsync("add_xlrw", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_xlrwOperationCompleted), userState);
+        }
+        
+        private void Onadd_xlrwOperationCompleted(object arg) {
+            add_xlrwCompletedEventHandler handler = this.dn;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_users_xh_list")]
+        public string get_users_xh_list() {
+            object[] results = this.Invoke("get_users_xh_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_users_xh_listAsync(object userState) {
+            this.InvokeAsync("get_users_xh_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_users_xh_listOperationCompleted), userState);
+        }
+        
+        private void Onget_users_xh_listOperationCompleted(object arg) {
+            get_users_xh_listCompletedEventHandler handler = this.dp;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_vpn_list")]
+        public string get_vpn_list() {
+            object[] results = this.Invoke("get_vpn_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_vpn_listAsync(object userState) {
+            this.InvokeAsync("get_vpn_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_vpn_listOperationCompleted), userState);
+        }
+        
+        private void Onget_vpn_listOperationCompleted(object arg) {
+            get_vpn_listCompletedEventHandler handler = this.dr;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_Settings")]
+        public string get_Settings() {
+            object[] results = this.Invoke("get_Settings", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_SettingsAsync(object userState) {
+            this.InvokeAsync("get_Settings", new object[0], new System.Threading.SendOrPostCallback(this.Onget_SettingsOperationCompleted), userState);
+        }
+        
+        private void Onget_SettingsOperationCompleted(object arg) {
+            get_SettingsCompletedEventHandler handler = this.ds;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_yxzt")]
+        public string get_yxzt() {
+            object[] results = this.Invoke("get_yxzt", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_yxztAsync(object userState) {
+            this.InvokeAsync("get_yxzt", new object[0], new System.Threading.SendOrPostCallback(this.Onget_yxztOperationCompleted), userState);
+        }
+        
+        private void Onget_yxztOperationCompleted(object arg) {
+            get_yxztCompletedEventHandler handler = this.dt;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
     }
     
     public delegate void get_llrw_bzCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);

@@ -336,6 +336,516 @@ namespace ylb2020.Web {
                 this.bh = ((update_users_xhCompletedEventHandler)(System.Delegate.Remove(this.bh, value)));
             }
         }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_dl_tx_list")]
+        public string get_dl_tx_list() {
+            object[] results = this.Invoke("get_dl_tx_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_dl_tx_listAsync(object userState) {
+            this.InvokeAsync("get_dl_tx_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_dl_tx_listOperationCompleted), userState);
+        }
+        
+        private void Onget_dl_tx_listOperationCompleted(object arg) {
+            get_dl_tx_listCompletedEventHandler handler = this.ad;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/admin_dl_money_list")]
+        public string admin_dl_money_list() {
+            object[] results = this.Invoke("admin_dl_money_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void admin_dl_money_listAsync(object userState) {
+            this.InvokeAsync("admin_dl_money_list", new object[0], new System.Threading.SendOrPostCallback(this.Onadmin_dl_money_listOperationCompleted), userState);
+        }
+        
+        private void Onadmin_dl_money_listOperationCompleted(object arg) {
+            admin_dl_money_listCompletedEventHandler handler = this.ae;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/admin_dz_money")]
+        public string admin_dz_money() {
+            object[] results = this.Invoke("admin_dz_money", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void admin_dz_moneyAsync(object userState) {
+            this.InvokeAsync("admin_dz_money", new object[0], new System.Threading.SendOrPostCallback(this.Onadmin_dz_moneyOperationCompleted), userState);
+        }
+        
+        private void Onadmin_dz_moneyOperationCompleted(object arg) {
+            admin_dz_moneyCompletedEventHandler handler = this.af;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/admin_del_dl_money")]
+        public string admin_del_dl_money() {
+            object[] results = this.Invoke("admin_del_dl_money", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void admin_del_dl_moneyAsync(object userState) {
+            this.InvokeAsync("admin_del_dl_money", new object[0], new System.Threading.SendOrPostCallback(this.Onadmin_del_dl_moneyOperationCompleted), userState);
+        }
+        
+        private void Onadmin_del_dl_moneyOperationCompleted(object arg) {
+            admin_del_dl_moneyCompletedEventHandler handler = this.ag;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/admin_dl_money_info_list")]
+        public string admin_dl_money_info_list() {
+            object[] results = this.Invoke("admin_dl_money_info_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void admin_dl_money_info_listAsync(object userState) {
+            this.InvokeAsync("admin_dl_money_info_list", new object[0], new System.Threading.SendOrPostCallback(this.Onadmin_dl_money_info_listOperationCompleted), userState);
+        }
+        
+        private void Onadmin_dl_money_info_listOperationCompleted(object arg) {
+            admin_dl_money_info_listCompletedEventHandler handler = this.ah;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/admin_dl_list")]
+        public string admin_dl_list() {
+            object[] results = this.Invoke("admin_dl_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void admin_dl_listAsync(object userState) {
+            this.InvokeAsync("admin_dl_list", new object[0], new System.Threading.SendOrPostCallback(this.Onadmin_dl_listOperationCompleted), userState);
+        }
+        
+        private void Onadmin_dl_listOperationCompleted(object arg) {
+            admin_dl_listCompletedEventHandler handler = this.ai;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/admin_dl_money_info_list_count")]
+        public string admin_dl_money_info_list_count() {
+            object[] results = this.Invoke("admin_dl_money_info_list_count", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void admin_dl_money_info_list_countAsync(object userState) {
+            this.InvokeAsync("admin_dl_money_info_list_count", new object[0], new System.Threading.SendOrPostCallback(this.Onadmin_dl_money_info_list_countOperationCompleted), userState);
+        }
+        
+        private void Onadmin_dl_money_info_list_countOperationCompleted(object arg) {
+            admin_dl_money_info_list_countCompletedEventHandler handler = this.aj;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_dl")]
+        public string add_dl() {
+            object[] results = this.Invoke("add_dl", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_dlAsync(object userState) {
+            this.InvokeAsync("add_dl", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_dlOperationCompleted), userState);
+        }
+        
+        private void Onadd_dlOperationCompleted(object arg) {
+            add_dlCompletedEventHandler handler = this.ak;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_dl")]
+        public string update_dl() {
+            object[] results = this.Invoke("update_dl", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_dlAsync(object userState) {
+            this.InvokeAsync("update_dl", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_dlOperationCompleted), userState);
+        }
+        
+        private void Onupdate_dlOperationCompleted(object arg) {
+            update_dlCompletedEventHandler handler = this.al;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/is_dl")]
+        public string is_dl() {
+            object[] results = this.Invoke("is_dl", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void is_dlAsync(object userState) {
+            this.InvokeAsync("is_dl", new object[0], new System.Threading.SendOrPostCallback(this.Onis_dlOperationCompleted), userState);
+        }
+        
+        private void Onis_dlOperationCompleted(object arg) {
+            is_dlCompletedEventHandler handler = this.am;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_sms")]
+        public string add_sms() {
+            object[] results = this.Invoke("add_sms", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_smsAsync(object userState) {
+            this.InvokeAsync("add_sms", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_smsOperationCompleted), userState);
+        }
+        
+        private void Onadd_smsOperationCompleted(object arg) {
+            add_smsCompletedEventHandler handler = this.an;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_users_sms")]
+        public string update_users_sms() {
+            object[] results = this.Invoke("update_users_sms", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_users_smsAsync(object userState) {
+            this.InvokeAsync("update_users_sms", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_users_smsOperationCompleted), userState);
+        }
+        
+        private void Onupdate_users_smsOperationCompleted(object arg) {
+            update_users_smsCompletedEventHandler handler = this.ao;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_time_llweb")]
+        public string get_time_llweb() {
+            object[] results = this.Invoke("get_time_llweb", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_time_llwebAsync(object userState) {
+            this.InvokeAsync("get_time_llweb", new object[0], new System.Threading.SendOrPostCallback(this.Onget_time_llwebOperationCompleted), userState);
+        }
+        
+        private void Onget_time_llwebOperationCompleted(object arg) {
+            get_time_llwebCompletedEventHandler handler = this.ap;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_time_update")]
+        public string get_time_update() {
+            object[] results = this.Invoke("get_time_update", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_time_updateAsync(object userState) {
+            this.InvokeAsync("get_time_update", new object[0], new System.Threading.SendOrPostCallback(this.Onget_time_updateOperationCompleted), userState);
+        }
+        
+        private void Onget_time_updateOperationCompleted(object arg) {
+            get_time_updateCompletedEventHandler handler = this.aq;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_llweb_v")]
+        public string get_llweb_v() {
+            object[] results = this.Invoke("get_llweb_v", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_llweb_vAsync(object userState) {
+            this.InvokeAsync("get_llweb_v", new object[0], new System.Threading.SendOrPostCallback(this.Onget_llweb_vOperationCompleted), userState);
+        }
+        
+        private void Onget_llweb_vOperationCompleted(object arg) {
+            get_llweb_vCompletedEventHandler handler = this.ar;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_search_v")]
+        public string get_search_v() {
+            object[] results = this.Invoke("get_search_v", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_search_vAsync(object userState) {
+            this.InvokeAsync("get_search_v", new object[0], new System.Threading.SendOrPostCallback(this.Onget_search_vOperationCompleted), userState);
+        }
+        
+        private void Onget_search_vOperationCompleted(object arg) {
+            get_search_vCompletedEventHandler handler = this.at;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_vpn")]
+        public string add_vpn() {
+            object[] results = this.Invoke("add_vpn", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_vpnAsync(object userState) {
+            this.InvokeAsync("add_vpn", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_vpnOperationCompleted), userState);
+        }
+        
+        private void Onadd_vpnOperationCompleted(object arg) {
+            add_vpnCompletedEventHandler handler = this.au;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/getmodel_vpn")]
+        public string getmodel_vpn() {
+            object[] results = this.Invoke("getmodel_vpn", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void getmodel_vpnAsync(object userState) {
+            this.InvokeAsync("getmodel_vpn", new object[0], new System.Threading.SendOrPostCallback(this.Ongetmodel_vpnOperationCompleted), userState);
+        }
+        
+        private void Ongetmodel_vpnOperationCompleted(object arg) {
+            getmodel_vpnCompletedEventHandler handler = this.av;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/del_vpn")]
+        public string del_vpn() {
+            object[] results = this.Invoke("del_vpn", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void del_vpnAsync(object userState) {
+            this.InvokeAsync("del_vpn", new object[0], new System.Threading.SendOrPostCallback(this.Ondel_vpnOperationCompleted), userState);
+        }
+        
+        private void Ondel_vpnOperationCompleted(object arg) {
+            del_vpnCompletedEventHandler handler = this.aw;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_vpn_users")]
+        public string update_vpn_users() {
+            object[] results = this.Invoke("update_vpn_users", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_vpn_usersAsync(object userState) {
+            this.InvokeAsync("update_vpn_users", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_vpn_usersOperationCompleted), userState);
+        }
+        
+        private void Onupdate_vpn_usersOperationCompleted(object arg) {
+            update_vpn_usersCompletedEventHandler handler = this.ax;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_vpn")]
+        public string update_vpn() {
+            object[] results = this.Invoke("update_vpn", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_vpnAsync(object userState) {
+            this.InvokeAsync("update_vpn", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_vpnOperationCompleted), userState);
+        }
+        
+        private void Onupdate_vpnOperationCompleted(object arg) {
+            update_vpnCompletedEventHandler handler = this.ay;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_ua_list")]
+        public string get_ua_list() {
+            object[] results = this.Invoke("get_ua_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_ua_listAsync(object userState) {
+            this.InvokeAsync("get_ua_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_ua_listOperationCompleted), userState);
+        }
+        
+        private void Onget_ua_listOperationCompleted(object arg) {
+            get_ua_listCompletedEventHandler handler = this.az;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_sj_ua_list")]
+        public string get_sj_ua_list() {
+            object[] results = this.Invoke("get_sj_ua_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_sj_ua_listAsync(object userState) {
+            this.InvokeAsync("get_sj_ua_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_sj_ua_listOperationCompleted), userState);
+        }
+        
+        private void Onget_sj_ua_listOperationCompleted(object arg) {
+            get_sj_ua_listCompletedEventHandler handler = this.ba;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_promary_list")]
+        public string get_promary_list() {
+            object[] results = this.Invoke("get_promary_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_promary_listAsync(object userState) {
+            this.InvokeAsync("get_promary_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_promary_listOperationCompleted), userState);
+        }
+        
+        private void Onget_promary_listOperationCompleted(object arg) {
+            get_promary_listCompletedEventHandler handler = this.bb;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_promary_name")]
+        public string get_promary_name() {
+            object[] results = this.Invoke("get_promary_name", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_promary_nameAsync(object userState) {
+            this.InvokeAsync("get_promary_name", new object[0], new System.Threading.SendOrPostCallback(this.Onget_promary_nameOperationCompleted), userState);
+        }
+        
+        private void Onget_promary_nameOperationCompleted(object arg) {
+            get_promary_nameCompletedEventHandler handler = this.bc;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_city_list")]
+        public string get_city_list() {
+            object[] results = this.Invoke("get_city_list", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_city_listAsync(object userState) {
+            this.InvokeAsync("get_city_list", new object[0], new System.Threading.SendOrPostCallback(this.Onget_city_listOperationCompleted), userState);
+        }
+        
+        private void Onget_city_listOperationCompleted(object arg) {
+            get_city_listCompletedEventHandler handler = this.bd;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_city_name")]
+        public string get_city_name() {
+            object[] results = this.Invoke("get_city_name", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_city_nameAsync(object userState) {
+            this.InvokeAsync("get_city_name", new object[0], new System.Threading.SendOrPostCallback(this.Onget_city_nameOperationCompleted), userState);
+        }
+        
+        private void Onget_city_nameOperationCompleted(object arg) {
+            get_city_nameCompletedEventHandler handler = this.be;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/get_ly")]
+        public string get_ly() {
+            object[] results = this.Invoke("get_ly", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void get_lyAsync(object userState) {
+            this.InvokeAsync("get_ly", new object[0], new System.Threading.SendOrPostCallback(this.Onget_lyOperationCompleted), userState);
+        }
+        
+        private void Onget_lyOperationCompleted(object arg) {
+            get_lyCompletedEventHandler handler = this.bf;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/add_users_xh")]
+        public string add_users_xh() {
+            object[] results = this.Invoke("add_users_xh", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void add_users_xhAsync(object userState) {
+            this.InvokeAsync("add_users_xh", new object[0], new System.Threading.SendOrPostCallback(this.Onadd_users_xhOperationCompleted), userState);
+        }
+        
+        private void Onadd_users_xhOperationCompleted(object arg) {
+            add_users_xhCompletedEventHandler handler = this.bg;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ylb_Interface/update_users_xh")]
+        public string update_users_xh() {
+            object[] results = this.Invoke("update_users_xh", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        public void update_users_xhAsync(object userState) {
+            this.InvokeAsync("update_users_xh", new object[0], new System.Threading.SendOrPostCallback(this.Onupdate_users_xhOperationCompleted), userState);
+        }
+        
+        private void Onupdate_users_xhOperationCompleted(object arg) {
+            update_users_xhCompletedEventHandler handler = this.bh;
+            if ((handler != null)) {
+                handler(this, ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg)));
+            }
+        }
     }
     
     public delegate void get_dl_tx_listCompletedEventHandler(object sender, System.Web.Services.Protocols.InvokeCompletedEventArgs e);
