@@ -10,6 +10,8 @@ namespace ylb.Example {
         
         private static readonly CountdownEvent pending = new CountdownEvent(8);
         
+        private static int failed;
+        
         public static int Main(string[] args) {
             string url = args.Length > 0 ? args[0] : "http://127.0.0.1:8080/";
             
@@ -37,11 +39,14 @@ namespace ylb.Example {
                 Console.WriteLine("timed out waiting for " + pending.CurrentCount + " completions");
                 return 1;
             }
-            return 0;
+            return failed == 0 ? 0 : 1;
         }
         
         private static void Print(object sender, string operation, InvokeCompletedEventArgs e) {
             string result = e.Error != null ? "error: " + e.Error.Message : (string)e.Results[0];
+            if (e.Error != null) {
+                Interlocked.Increment(ref failed);
+            }
             Console.WriteLine("{0} {1}: {2} (userState {3})", sender.GetType().FullName, operation, result, e.UserState);
             pending.Signal();
         }

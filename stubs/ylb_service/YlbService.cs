@@ -42,7 +42,12 @@ namespace ylb_service {
                 catch (Exception) {
                     return; // the listener was stopped
                 }
-                Answer(context);
+                try {
+                    Answer(context);
+                }
+                catch (ObjectDisposedException) {
+                    // Mono's listener has already answered this request itself (411 to a POST with no length)
+                }
             }
         }
         
